@@ -23,10 +23,11 @@ namespace UnifiedUI.Assets.Tests
       public void PathNamesACursorInTheAssembly(string path)
       {
          var assembly = typeof(UUICursors).Assembly;
+         string name = assembly.GetName().Name;
          string[] parts = path.Split(new[] { ";component/" }, StringSplitOptions.None);
-         Assert.Equal("/" + assembly.GetName().Name, parts[0]);
+         Assert.Equal("/" + name, parts[0]);
 
-         using (var reader = new ResourceReader(assembly.GetManifestResourceStream(assembly.GetName().Name + ".g.resources")))
+         using (var reader = new ResourceReader(assembly.GetManifestResourceStream(name + ".g.resources")))
          {
             foreach (DictionaryEntry entry in reader)
             {

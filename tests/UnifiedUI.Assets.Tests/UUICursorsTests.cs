@@ -26,12 +26,13 @@ namespace UnifiedUI.Assets.Tests
          string name = assembly.GetName().Name;
          string[] parts = path.Split(new[] { ";component/" }, StringSplitOptions.None);
          Assert.Equal("/" + name, parts[0]);
+         string key = parts[1].ToLowerInvariant();
 
          using (var reader = new ResourceReader(assembly.GetManifestResourceStream(name + ".g.resources")))
          {
             foreach (DictionaryEntry entry in reader)
             {
-               if ((string)entry.Key == parts[1].ToLowerInvariant())
+               if ((string)entry.Key == key)
                {
                   var header = new byte[4];
                   ((Stream)entry.Value).ReadExactly(header);
